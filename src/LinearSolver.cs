@@ -18,6 +18,17 @@ namespace AMOSLinear
 		private unsafe AOSMessagesHandler* m_pAOSMessagesHandler;
 		private unsafe HINSTANCE__* m_Library;
 
+		public unsafe LinearSolver(string Library)
+		{
+			m_Library = (HINSTANCE__*)NativeLibrary.Load(Library);
+		}
+
+		private unsafe void DestroyLibrary()
+		{
+			NativeLibrary.Free((IntPtr)m_Library);
+			m_Library = null;
+		}
+
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool Val)
 		{
 			// The native library is released only when the argument is true; a false argument
