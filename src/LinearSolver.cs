@@ -29,7 +29,7 @@ namespace AMOSLinear
 			m_Library = null;
 		}
 
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool Val)
+		protected virtual void Dispose(bool Val)
 		{
 			// The native library is released only when the argument is true; a false argument
 			// leaves every handle untouched.
